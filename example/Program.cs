@@ -1,0 +1,96 @@
+using System;
+using System.Globalization;
+using System.Linq;
+using UnityEngine;
+
+/// <summary>
+/// The example host: it does the engine host's part for the hunt. It stores the KEY=VALUE
+/// arguments in PlayerPrefs, loads "hunt", then runs the commands typed on standard input.
+/// </summary>
+public static class Program {
+	const string Usage = "usage: wait SECONDS | kill ANIMAL CHAIN(0-5) | pause | play | restart | home";
+
+	public static void Main (string[] args) {
+		HuntScenes.Register ();
+		foreach (string pair in args) {
+			string[] parts = pair.Split ('=');
+			int value;
+			if (parts.Length != 2 || !int.TryParse (parts [1], out value)) {
+				Console.WriteLine ("usage: dotnet run --project example -- [KEY=VALUE ...]");
+				return;
+			}
+			PlayerPrefs.SetInt (parts [0], value);
+		}
+		Application.LoadLevel ("hunt");
+		Engine.Frame (0);
+		Console.WriteLine (Status ());
+		string line;
+		while ((line = Console.ReadLine ()) != null) {
+			Console.WriteLine (Run (line.Split (' ', StringSplitOptions.RemoveEmptyEntries)) ? Status () : Usage);
+		}
+	}
+
+	/// <summary>
+	/// Carries out one command; false for an unknown command, a bad number, or a hunt command
+	/// outside the hunt.
+	/// </summary>
+	static bool Run (string[] words) {
+		Manager manager = HuntScenes.Manager ();
+		float seconds;
+		int animal, chain;
+		string command = words.Length == 0 ? "" : words [0];
+		if (command == "wait" && words.Length == 2 && float.TryParse (words [1], NumberStyles.Float, CultureInfo.InvariantCulture, out seconds) && seconds >= 0) {
+			Wait (seconds);
+		} else if (command == "kill" && words.Length == 3 && manager != null && int.TryParse (words [1], out animal) && int.TryParse (words [2], out chain) && chain >= 0 && chain <= 5) {
+			HuntScenes.Kill (manager, animal, chain);
+		} else if (words.Length == 1 && manager != null && Buttons.Contains (command)) {
+			typeof (Manager).GetMethod ("On" + char.ToUpper (command [0]) + command.Substring (1) + "Click").Invoke (manager, null);
+			Engine.Frame (0);
+		} else {
+			return false;
+		}
+		return true;
+	}
+
+	static readonly string[] Buttons = { "pause", "play", "restart", "home" };
+
+	/// <summary>
+	/// Runs frames of 0.1 s, then prints each object that appeared meanwhile.
+	/// </summary>
+	static void Wait (float seconds) {
+		int before = UnityEngine.Object.FindObjectsOfType<GameObject> ().Length;
+		for (int frame = 0; frame < Math.Round (seconds * 10); frame++) {
+			Engine.Frame (0.1f);
+		}
+		foreach (GameObject appeared in UnityEngine.Object.FindObjectsOfType<GameObject> ().Skip (before)) {
+			Blip blip = appeared.GetComponent<Blip> ();
+			Console.WriteLine ("  " + appeared.name + " " + appeared.transform.position
+				+ (blip == null ? "" : " parent=" + appeared.transform.parent.name + " target=" + blip.target.name));
+		}
+	}
+
+	static string Status () {
+		string status = string.Format (CultureInfo.InvariantCulture, "scene={0} t={1:F1} timeScale={2}", Application.loadedLevelName, Time.time, Time.timeScale);
+		Manager manager = HuntScenes.Manager ();
+		if (manager == null) {
+			return status;
+		}
+		return status + " pause=" + Shown (manager.pause.enabled) + " enemycount=" + manager.enemycount
+			+ " player=" + Name (GameObject.FindWithTag ("Player")) + " playerblip=" + Name (manager.playerblip.texture)
+			+ " quest=" + manager.questTxt0.text
+			+ " slot1=" + Name (manager.questImg1.texture) + " " + manager.questTxt1.text
+			+ " slot2=" + Name (manager.questImg2.texture) + " " + manager.questTxt2.text
+			+ " slot3=" + Shown (manager.questImg3.enabled);
+	}
+
+	/// <summary>
+	/// "none" where nothing is set, as after a selection that has no player.
+	/// </summary>
+	static string Name (UnityEngine.Object named) {
+		return named == null ? "none" : named.name;
+	}
+
+	static string Shown (bool enabled) {
+		return enabled ? "shown" : "hidden";
+	}
+}
