@@ -818,10 +818,10 @@ public GameObject questBox;
 					enemycount++;
 				}
 			}
-			// no wraps to 0 when it reaches Enemy.Length - 1, so the spawned indices run 0 to
-			// Enemy.Length - 2. With 12 prefabs that is 0 to 10.
+			// no wraps to 0 after the last prefab, so the spawned indices run 0 to
+			// Enemy.Length - 1. With 11 prefabs that is 0 to 10.
 			no++;
-			if (no == Enemy.Length - 1) 
+			if (no >= Enemy.Length) 
 			{
 				no = 0;
 			}
