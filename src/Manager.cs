@@ -861,15 +861,15 @@ public GameObject questBox;
 		// scene reloads. Only the step number is written to PlayerPrefs.
 		if (task1 >= 1 && task2 >= 1) 
 		{
-			// diedAnimNo is not cleared when a step completes, so the next step checks the same
-			// kill against its own targets. Here that kill is a 0 or a 2, and quest02 counts
-			// neither.
 			PlayerPrefs.SetInt("quest_number0",2);
 			// Read back so questNo and the "n / 20" label always show the stored value.
 			questNo=PlayerPrefs.GetInt("quest_number0");
 			questTxt0.text=questNo.ToString()+" / 20";
 			task1 = 0;
 			task2 = 0;
+			// 500 matches no target, so the kill that completes this step is not counted again
+			// in the next one.
+			diedAnimNo = 500;
 			// Called with both counters at 0, so the next step draws its own icons and labels
 			// right away.
 			quest02 ();
@@ -901,6 +901,7 @@ public GameObject questBox;
 			questTxt0.text=questNo.ToString()+" / 20";
 			task1 = 0;
 			task2 = 0;
+			diedAnimNo = 500;
 			quest03 ();
 		}		
 	}
@@ -940,6 +941,7 @@ public GameObject questBox;
 			questTxt0.text=questNo.ToString()+" / 20";
 			task1 = 0;
 			task2 = 0;
+			diedAnimNo = 500;
 			quest04 ();
 		}		
 	}
@@ -985,6 +987,7 @@ public GameObject questBox;
 			questTxt0.text=questNo.ToString()+" / 20";
 			task1 = 0;
 			task2 = 0;
+			diedAnimNo = 500;
 			quest05 ();
 		}		
 	}
@@ -1022,6 +1025,7 @@ public GameObject questBox;
 			questTxt0.text=questNo.ToString()+" / 20";
 			task1 = 0;
 			task2 = 0;
+			diedAnimNo = 500;
 			quest06 ();
 		}		
 	}
@@ -1034,7 +1038,7 @@ public GameObject questBox;
 			questImg2.texture = animalTex [5];
 			questTxt2.text = "0 / 1";
 		}
-		if(diedAnimNo == 3)
+		if(diedAnimNo == 2)
 		{
 			// Three-kill targets use task1 values 0 and 1 for the first two labels. The else
 			// covers 2 and above.
@@ -1054,7 +1058,7 @@ public GameObject questBox;
 				task1++;
 			}
 		}
-		if(diedAnimNo == 4)
+		if(diedAnimNo == 5)
 		{
 			questTxt2.text = "1 / 1";
 			task2++;
@@ -1066,6 +1070,7 @@ public GameObject questBox;
 			questTxt0.text=questNo.ToString()+" / 20";
 			task1 = 0;
 			task2 = 0;
+			diedAnimNo = 500;
 			quest07 ();
 		}		
 	}
@@ -1108,6 +1113,7 @@ public GameObject questBox;
 			questTxt0.text=questNo.ToString()+" / 20";
 			task1 = 0;
 			task2 = 0;
+			diedAnimNo = 500;
 			quest08 ();
 		}		
 	}
@@ -1150,6 +1156,7 @@ public GameObject questBox;
 			questTxt0.text=questNo.ToString()+" / 20";
 			task1 = 0;
 			task2 = 0;
+			diedAnimNo = 500;
 			quest09 ();
 		}		
 	}
@@ -1179,6 +1186,7 @@ public GameObject questBox;
 			questTxt0.text=questNo.ToString()+" / 20";
 			task1 = 0;
 			task2 = 0;
+			diedAnimNo = 500;
 			quest010 ();
 		}		
 	}
@@ -1221,6 +1229,7 @@ public GameObject questBox;
 			questTxt0.text=questNo.ToString()+" / 20";
 			task1 = 0;
 			task2 = 0;
+			diedAnimNo = 500;
 			quest011 ();
 		}		
 	}
@@ -1258,6 +1267,7 @@ public GameObject questBox;
 			questTxt0.text=questNo.ToString()+" / 20";
 			task1 = 0;
 			task2 = 0;
+			diedAnimNo = 500;
 			quest012 ();
 		}
 	}		
@@ -1308,6 +1318,7 @@ public GameObject questBox;
 			questTxt0.text=questNo.ToString()+" / 20";
 			task1 = 0;
 			task2 = 0;
+			diedAnimNo = 500;
 			quest013 ();
 		}		
 	}
@@ -1340,7 +1351,7 @@ public GameObject questBox;
 		}
 		if(diedAnimNo == 7)
 		{
-			questTxt2.text = "1 / 2";
+			questTxt2.text = "1 / 1";
 			task2++;
 		}
 		if (task1 >= 3 && task2 >= 1) 
@@ -1350,6 +1361,7 @@ public GameObject questBox;
 			questTxt0.text=questNo.ToString()+" / 20";
 			task1 = 0;
 			task2 = 0;
+			diedAnimNo = 500;
 			quest014 ();
 		}		
 	}
@@ -1400,6 +1412,7 @@ public GameObject questBox;
 			questTxt0.text=questNo.ToString()+" / 20";
 			task1 = 0;
 			task2 = 0;
+			diedAnimNo = 500;
 			quest015 ();
 		}		
 	}
@@ -1424,13 +1437,12 @@ public GameObject questBox;
 		}
 		if (task1 >= 1 && task2 >= 1) 
 		{
-			// The kill that completes this step is an 8 or a 7. quest016 counts both of those, so
-			// the same kill also becomes step 16's first tally.
 			PlayerPrefs.SetInt("quest_number0",16);
 			questNo=PlayerPrefs.GetInt("quest_number0");
 			questTxt0.text=questNo.ToString()+" / 20";
 			task1 = 0;
 			task2 = 0;
+			diedAnimNo = 500;
 			quest016 ();
 		}	
 	}		
@@ -1443,7 +1455,7 @@ public GameObject questBox;
 			questImg2.texture = animalTex [8];
 			questTxt2.text = "0 / 1";
 		}
-		if(diedAnimNo == 8)
+		if(diedAnimNo == 3)
 		{
 			if(task1 == 0)
 			{
@@ -1461,7 +1473,7 @@ public GameObject questBox;
 				task1++;
 			}
 		}
-		if(diedAnimNo == 7)
+		if(diedAnimNo == 8)
 		{
 			questTxt2.text = "1 / 1";
 			task2++;
@@ -1473,6 +1485,7 @@ public GameObject questBox;
 			questTxt0.text=questNo.ToString()+" / 20";
 			task1 = 0;
 			task2 = 0;
+			diedAnimNo = 500;
 			quest017 ();
 		}		
 	}
@@ -1510,6 +1523,7 @@ public GameObject questBox;
 			questTxt0.text=questNo.ToString()+" / 20";
 			task1 = 0;
 			task2 = 0;
+			diedAnimNo = 500;
 			quest018 ();
 		}		
 	}
@@ -1541,7 +1555,7 @@ public GameObject questBox;
 			}
 			else
 			{
-				questTxt2.text = "2 / 3";
+				questTxt2.text = "3 / 3";
 				task2++;
 			}
 		}
@@ -1552,6 +1566,7 @@ public GameObject questBox;
 			questTxt0.text=questNo.ToString()+" / 20";
 			task1 = 0;
 			task2 = 0;
+			diedAnimNo = 500;
 			quest019 ();
 		}		
 	}
@@ -1597,6 +1612,7 @@ public GameObject questBox;
 			questTxt0.text=questNo.ToString()+" / 20";
 			task1 = 0;
 			task2 = 0;
+			diedAnimNo = 500;
 			quest020 ();
 		}		
 	}
@@ -1609,12 +1625,12 @@ public GameObject questBox;
 			questImg2.texture = animalTex [10];
 			questTxt2.text = "0 / 1";
 			}
-		if(diedAnimNo == 8)
+		if(diedAnimNo == 9)
 		{
 			questTxt1.text = "1 / 1";
 			task1++;
 		}
-		if(diedAnimNo == 7)
+		if(diedAnimNo == 10)
 		{
 			questTxt2.text = "1 / 1";
 			task2++;
@@ -1628,6 +1644,7 @@ public GameObject questBox;
 			questTxt0.text=questNo.ToString()+" / 20";
 			task1 = 0;
 			task2 = 0;
+			diedAnimNo = 500;
 			quest01 ();
 		}		
 	}
@@ -1662,6 +1679,7 @@ public GameObject questBox;
 			questTxt0.text=questNo.ToString()+" / 20";
 			task1 = 0;
 			task2 = 0;
+			diedAnimNo = 500;
 			quest12 ();
 		}		
 	}
@@ -1699,6 +1717,7 @@ public GameObject questBox;
 			questTxt0.text=questNo.ToString()+" / 20";
 			task1 = 0;
 			task2 = 0;
+			diedAnimNo = 500;
 			quest13 ();
 		}		
 	}
@@ -1736,6 +1755,7 @@ public GameObject questBox;
 			questTxt0.text=questNo.ToString()+" / 20";
 			task1 = 0;
 			task2 = 0;
+			diedAnimNo = 500;
 			quest14 ();
 		}		
 	}
@@ -1773,6 +1793,7 @@ public GameObject questBox;
 			questTxt0.text=questNo.ToString()+" / 20";
 			task1 = 0;
 			task2 = 0;
+			diedAnimNo = 500;
 			quest15 ();
 		}		
 	}
@@ -1810,6 +1831,7 @@ public GameObject questBox;
 			questTxt0.text=questNo.ToString()+" / 20";
 			task1 = 0;
 			task2 = 0;
+			diedAnimNo = 500;
 			quest16 ();
 		}		
 	}
@@ -1852,6 +1874,7 @@ public GameObject questBox;
 			questTxt0.text=questNo.ToString()+" / 20";
 			task1 = 0;
 			task2 = 0;
+			diedAnimNo = 500;
 			quest17 ();
 		}		
 	}
@@ -1894,6 +1917,7 @@ public GameObject questBox;
 			questTxt0.text=questNo.ToString()+" / 20";
 			task1 = 0;
 			task2 = 0;
+			diedAnimNo = 500;
 			quest18 ();
 		}		
 	}
@@ -1944,6 +1968,7 @@ public GameObject questBox;
 			questTxt0.text=questNo.ToString()+" / 20";
 			task1 = 0;
 			task2 = 0;
+			diedAnimNo = 500;
 			quest19 ();
 		}		
 	}
@@ -1981,6 +2006,7 @@ public GameObject questBox;
 			questTxt0.text=questNo.ToString()+" / 20";
 			task1 = 0;
 			task2 = 0;
+			diedAnimNo = 500;
 			quest110 ();
 		}		
 	}
@@ -2025,6 +2051,7 @@ public GameObject questBox;
 
 			task1 = 0;
 			task2 = 0;
+			diedAnimNo = 500;
 			quest111 ();
 		}		
 	}
@@ -2071,6 +2098,7 @@ public GameObject questBox;
 			questTxt0.text=questNo.ToString()+" / 20";
 			task1 = 0;
 			task2 = 0;
+			diedAnimNo = 500;
 			quest112 ();
 		}		
 	}
@@ -2090,7 +2118,7 @@ public GameObject questBox;
 				questTxt1.text = "1 / 3";
 				task1++;
 			}
-			else if(task2==1)
+			else if(task1==1)
 			{
 				questTxt1.text = "2 / 3";
 				task1++;
@@ -2122,6 +2150,7 @@ public GameObject questBox;
 			questTxt0.text=questNo.ToString()+" / 20";
 			task1 = 0;
 			task2 = 0;
+			diedAnimNo = 500;
 			quest113 ();
 		}		
 	}
@@ -2141,7 +2170,7 @@ public GameObject questBox;
 				questTxt1.text = "1 / 3";
 				task1++;
 			}
-			else if(task2==1)
+			else if(task1==1)
 			{
 				questTxt1.text = "2 / 3";
 				task1++;
@@ -2166,6 +2195,7 @@ public GameObject questBox;
 			questTxt0.text=questNo.ToString()+" / 20";
 			task1 = 0;
 			task2 = 0;
+			diedAnimNo = 500;
 			quest114 ();
 		}		
 	}
@@ -2185,7 +2215,7 @@ public GameObject questBox;
 				questTxt1.text = "1 / 3";
 				task1++;
 			}
-			else if(task2==1)
+			else if(task1==1)
 			{
 				questTxt1.text = "2 / 3";
 				task1++;
@@ -2209,6 +2239,7 @@ public GameObject questBox;
 			questTxt0.text=questNo.ToString()+" / 20";
 			task1 = 0;
 			task2 = 0;
+			diedAnimNo = 500;
 			quest115 ();
 		}		
 	}
@@ -2247,7 +2278,7 @@ public GameObject questBox;
 				task2++;
 			}
 		}
-		if (task1 >= 3 && task2 >= 1) 
+		if (task1 >= 2 && task2 >= 2) 
 		{
 			PlayerPrefs.SetInt("quest_number1",16);
 			questNo=PlayerPrefs.GetInt("quest_number1");
@@ -2255,6 +2286,7 @@ public GameObject questBox;
 			questTxt0.text=questNo.ToString()+" / 20";
 			task1 = 0;
 			task2 = 0;
+			diedAnimNo = 500;
 			quest116 ();
 		}		
 	}
@@ -2267,7 +2299,7 @@ public GameObject questBox;
 			questImg2.texture = animalTex [8];
 			questTxt2.text = "0 / 2";
 		}
-		if(diedAnimNo == 6)
+		if(diedAnimNo == 5)
 		{
 			if(task1 == 0)
 			{
@@ -2281,11 +2313,11 @@ public GameObject questBox;
 			}
 			else
 			{
-				questTxt1.text = "2 / 3";
+				questTxt1.text = "3 / 3";
 				task1++;
 			}
 		}
-		if(diedAnimNo == 7)
+		if(diedAnimNo == 8)
 		{
 			if(task2 == 0)
 			{
@@ -2306,6 +2338,7 @@ public GameObject questBox;
 			questTxt0.text=questNo.ToString()+" / 20";
 			task1 = 0;
 			task2 = 0;
+			diedAnimNo = 500;
 			quest117 ();
 		}		
 	}
@@ -2344,6 +2377,7 @@ public GameObject questBox;
 			questTxt0.text=questNo.ToString()+" / 20";
 			task1 = 0;
 			task2 = 0;
+			diedAnimNo = 500;
 			quest118 ();
 		}		
 	}
@@ -2356,12 +2390,12 @@ public GameObject questBox;
 			questImg2.texture = animalTex [5];
 			questTxt2.text = "0 / 3";
 		}
-		if(diedAnimNo == 9)
+		if(diedAnimNo == 10)
 		{
 			questTxt1.text = "1 / 1";
 			task1++;
 		}
-		if(diedAnimNo == 6)
+		if(diedAnimNo == 5)
 		{
 			if(task2 == 0)
 			{
@@ -2386,6 +2420,7 @@ public GameObject questBox;
 			questTxt0.text=questNo.ToString()+" / 20";
 			task1 = 0;
 			task2 = 0;
+			diedAnimNo = 500;
 			quest119 ();
 		}		
 	}
@@ -2431,6 +2466,7 @@ public GameObject questBox;
 			questTxt0.text=questNo.ToString()+" / 20";
 			task1 = 0;
 			task2 = 0;
+			diedAnimNo = 500;
 			quest120 ();
 		}		
 	}
@@ -2477,6 +2513,7 @@ public GameObject questBox;
 			questTxt0.text=questNo.ToString()+" / 20";
 			task1 = 0;
 			task2 = 0;
+			diedAnimNo = 500;
 			quest11 ();
 		}		
 	}
@@ -2511,6 +2548,7 @@ public GameObject questBox;
 			questTxt0.text=questNo.ToString()+" / 20";
 			task1 = 0;
 			task2 = 0;
+			diedAnimNo = 500;
 			quest22 ();
 		}		
 	}
@@ -2561,6 +2599,7 @@ public GameObject questBox;
 			questTxt0.text=questNo.ToString()+" / 20";
 			task1 = 0;
 			task2 = 0;
+			diedAnimNo = 500;
 			quest23 ();
 		}		
 	}
@@ -2588,7 +2627,7 @@ public GameObject questBox;
 		}
 		if(diedAnimNo == 3)
 		{
-			questTxt2.text = "1 / 2";
+			questTxt2.text = "1 / 1";
 			task2++;
 		}
 		if (task1 >= 2 && task2 >= 1) 
@@ -2598,6 +2637,7 @@ public GameObject questBox;
 			questTxt0.text=questNo.ToString()+" / 20";
 			task1 = 0;
 			task2 = 0;
+			diedAnimNo = 500;
 			quest24 ();
 		}		
 	}
@@ -2625,7 +2665,7 @@ public GameObject questBox;
 		}
 		if(diedAnimNo == 5)
 		{
-			questTxt2.text = "1 / 2";
+			questTxt2.text = "1 / 1";
 			task2++;
 		}
 		if (task1 >= 2 && task2 >= 1) 
@@ -2635,6 +2675,7 @@ public GameObject questBox;
 			questTxt0.text=questNo.ToString()+" / 20";
 			task1 = 0;
 			task2 = 0;
+			diedAnimNo = 500;
 			quest25 ();
 		}		
 	}
@@ -2662,7 +2703,7 @@ public GameObject questBox;
 		}
 		if(diedAnimNo == 6)
 		{
-			questTxt2.text = "1 / 2";
+			questTxt2.text = "1 / 1";
 			task2++;
 		}
 		if (task1 >= 2 && task2 >= 1) 
@@ -2672,6 +2713,7 @@ public GameObject questBox;
 			questTxt0.text=questNo.ToString()+" / 20";
 			task1 = 0;
 			task2 = 0;
+			diedAnimNo = 500;
 			quest26 ();
 		}		
 	}
@@ -2684,7 +2726,7 @@ public GameObject questBox;
 			questImg2.texture = animalTex [6];
 			questTxt2.text = "0 / 1";
 		}
-		if(diedAnimNo == 3)
+		if(diedAnimNo == 0)
 		{
 			if(task1 == 0)
 			{
@@ -2704,7 +2746,7 @@ public GameObject questBox;
 		}
 		if(diedAnimNo == 6)
 		{
-			questTxt2.text = "1 / 2";
+			questTxt2.text = "1 / 1";
 			task2++;
 		}
 		if (task1 >= 3 && task2 >= 1) 
@@ -2714,6 +2756,7 @@ public GameObject questBox;
 			questTxt0.text=questNo.ToString()+" / 20";
 			task1 = 0;
 			task2 = 0;
+			diedAnimNo = 500;
 			quest27 ();
 		}		
 	}
@@ -2769,6 +2812,7 @@ public GameObject questBox;
 			questTxt0.text=questNo.ToString()+" / 20";
 			task1 = 0;
 			task2 = 0;
+			diedAnimNo = 500;
 			quest28 ();
 		}		
 	}
@@ -2831,6 +2875,7 @@ public GameObject questBox;
 			questTxt0.text=questNo.ToString()+" / 20";
 			task1 = 0;
 			task2 = 0;
+			diedAnimNo = 500;
 			quest29 ();
 		}		
 	}
@@ -2878,6 +2923,7 @@ public GameObject questBox;
 			questTxt0.text=questNo.ToString()+" / 20";
 			task1 = 0;
 			task2 = 0;
+			diedAnimNo = 500;
 			quest210 ();
 		}		
 	}
@@ -2920,6 +2966,7 @@ public GameObject questBox;
 			questTxt0.text=questNo.ToString()+" / 20";
 			task1 = 0;
 			task2 = 0;
+			diedAnimNo = 500;
 			quest211 ();
 		}		
 	}
@@ -2980,6 +3027,7 @@ public GameObject questBox;
 			questTxt0.text=questNo.ToString()+" / 20";
 			task1 = 0;
 			task2 = 0;
+			diedAnimNo = 500;
 			quest212 ();
 		}		
 	}
@@ -3035,6 +3083,7 @@ public GameObject questBox;
 			questTxt0.text=questNo.ToString()+" / 20";
 			task1 = 0;
 			task2 = 0;
+			diedAnimNo = 500;
 			quest213 ();
 		}		
 	}
@@ -3090,6 +3139,7 @@ public GameObject questBox;
 			questTxt0.text=questNo.ToString()+" / 20";
 			task1 = 0;
 			task2 = 0;
+			diedAnimNo = 500;
 			quest214 ();
 		}		
 	}
@@ -3132,6 +3182,7 @@ public GameObject questBox;
 			questTxt0.text=questNo.ToString()+" / 20";
 			task1 = 0;
 			task2 = 0;
+			diedAnimNo = 500;
 			quest215 ();
 		}		
 	}
@@ -3182,6 +3233,7 @@ public GameObject questBox;
 			questTxt0.text=questNo.ToString()+" / 20";
 			task1 = 0;
 			task2 = 0;
+			diedAnimNo = 500;
 			quest216 ();
 		}		
 	}
@@ -3232,6 +3284,7 @@ public GameObject questBox;
 			questTxt0.text=questNo.ToString()+" / 20";
 			task1 = 0;
 			task2 = 0;
+			diedAnimNo = 500;
 			quest217 ();
 		}		
 	}
@@ -3269,6 +3322,7 @@ public GameObject questBox;
 			questTxt0.text=questNo.ToString()+" / 20";
 			task1 = 0;
 			task2 = 0;
+			diedAnimNo = 500;
 			quest218 ();
 		}		
 	}
@@ -3311,6 +3365,7 @@ public GameObject questBox;
 			questTxt0.text=questNo.ToString()+" / 20";
 			task1 = 0;
 			task2 = 0;
+			diedAnimNo = 500;
 			quest219 ();
 		}		
 	}
@@ -3366,6 +3421,7 @@ public GameObject questBox;
 			questTxt0.text=questNo.ToString()+" / 20";
 			task1 = 0;
 			task2 = 0;
+			diedAnimNo = 500;
 			quest220 ();
 		}		
 	}
@@ -3378,7 +3434,7 @@ public GameObject questBox;
 			questImg2.texture = animalTex [10];
 			questTxt2.text = "0 / 2";
 		}
-		if(diedAnimNo == 8)
+		if(diedAnimNo == 9)
 		{
 			if(task1 == 0)
 			{
@@ -3391,7 +3447,7 @@ public GameObject questBox;
 				task1++;
 			}
 		}
-		if(diedAnimNo == 7)
+		if(diedAnimNo == 10)
 		{
 			if(task2 == 0)
 			{
@@ -3412,6 +3468,7 @@ public GameObject questBox;
 			questTxt0.text=questNo.ToString()+" / 20";
 			task1 = 0;
 			task2 = 0;
+			diedAnimNo = 500;
 			quest21 ();
 		}		
 	}
@@ -3446,6 +3503,7 @@ public GameObject questBox;
 			questTxt0.text=questNo.ToString()+" / 20";
 			task1 = 0;
 			task2 = 0;
+			diedAnimNo = 500;
 			quest32 ();
 		}		
 	}
@@ -3496,6 +3554,7 @@ public GameObject questBox;
 			questTxt0.text=questNo.ToString()+" / 20";
 			task1 = 0;
 			task2 = 0;
+			diedAnimNo = 500;
 			quest33 ();
 		}		
 	}
@@ -3523,7 +3582,7 @@ public GameObject questBox;
 		}
 		if(diedAnimNo == 3)
 		{
-			questTxt2.text = "1 / 2";
+			questTxt2.text = "1 / 1";
 			task2++;
 		}
 		if (task1 >= 2 && task2 >= 1) 
@@ -3533,6 +3592,7 @@ public GameObject questBox;
 			questTxt0.text=questNo.ToString()+" / 20";
 			task1 = 0;
 			task2 = 0;
+			diedAnimNo = 500;
 			quest34 ();
 		}		
 	}
@@ -3560,7 +3620,7 @@ public GameObject questBox;
 		}
 		if(diedAnimNo == 5)
 		{
-			questTxt2.text = "1 / 2";
+			questTxt2.text = "1 / 1";
 			task2++;
 		}
 		if (task1 >= 2 && task2 >= 1) 
@@ -3570,6 +3630,7 @@ public GameObject questBox;
 			questTxt0.text=questNo.ToString()+" / 20";
 			task1 = 0;
 			task2 = 0;
+			diedAnimNo = 500;
 			quest35 ();
 		}		
 	}
@@ -3597,7 +3658,7 @@ public GameObject questBox;
 		}
 		if(diedAnimNo == 6)
 		{
-			questTxt2.text = "1 / 2";
+			questTxt2.text = "1 / 1";
 			task2++;
 		}
 		if (task1 >= 2 && task2 >= 1) 
@@ -3607,6 +3668,7 @@ public GameObject questBox;
 			questTxt0.text=questNo.ToString()+" / 20";
 			task1 = 0;
 			task2 = 0;
+			diedAnimNo = 500;
 			quest36 ();
 		}		
 	}
@@ -3619,7 +3681,7 @@ public GameObject questBox;
 			questImg2.texture = animalTex [6];
 			questTxt2.text = "0 / 1";
 		}
-		if(diedAnimNo == 3)
+		if(diedAnimNo == 0)
 		{
 			if(task1 == 0)
 			{
@@ -3639,7 +3701,7 @@ public GameObject questBox;
 		}
 		if(diedAnimNo == 6)
 		{
-			questTxt2.text = "1 / 2";
+			questTxt2.text = "1 / 1";
 			task2++;
 		}
 		if (task1 >= 3 && task2 >= 1) 
@@ -3649,6 +3711,7 @@ public GameObject questBox;
 			questTxt0.text=questNo.ToString()+" / 20";
 			task1 = 0;
 			task2 = 0;
+			diedAnimNo = 500;
 			quest37 ();
 		}		
 	}
@@ -3704,6 +3767,7 @@ public GameObject questBox;
 			questTxt0.text=questNo.ToString()+" / 20";
 			task1 = 0;
 			task2 = 0;
+			diedAnimNo = 500;
 			quest38 ();
 		}		
 	}
@@ -3764,6 +3828,7 @@ public GameObject questBox;
 			questTxt0.text=questNo.ToString()+" / 20";
 			task1 = 0;
 			task2 = 0;
+			diedAnimNo = 500;
 			quest39 ();
 		}		
 	}
@@ -3811,6 +3876,7 @@ public GameObject questBox;
 			questTxt0.text=questNo.ToString()+" / 20";
 			task1 = 0;
 			task2 = 0;
+			diedAnimNo = 500;
 			quest310 ();
 		}		
 	}
@@ -3853,6 +3919,7 @@ public GameObject questBox;
 			questTxt0.text=questNo.ToString()+" / 20";
 			task1 = 0;
 			task2 = 0;
+			diedAnimNo = 500;
 			quest311 ();
 		}		
 	}
@@ -3913,6 +3980,7 @@ public GameObject questBox;
 			questTxt0.text=questNo.ToString()+" / 20";
 			task1 = 0;
 			task2 = 0;
+			diedAnimNo = 500;
 			quest312 ();
 		}		
 	}
@@ -3968,6 +4036,7 @@ public GameObject questBox;
 			questTxt0.text=questNo.ToString()+" / 20";
 			task1 = 0;
 			task2 = 0;
+			diedAnimNo = 500;
 			quest313 ();
 		}		
 	}
@@ -4023,6 +4092,7 @@ public GameObject questBox;
 			questTxt0.text=questNo.ToString()+" / 20";
 			task1 = 0;
 			task2 = 0;
+			diedAnimNo = 500;
 			quest314 ();
 		}		
 	}
@@ -4065,6 +4135,7 @@ public GameObject questBox;
 			questTxt0.text=questNo.ToString()+" / 20";
 			task1 = 0;
 			task2 = 0;
+			diedAnimNo = 500;
 			quest315 ();
 		}		
 	}
@@ -4115,6 +4186,7 @@ public GameObject questBox;
 			questTxt0.text=questNo.ToString()+" / 20";
 			task1 = 0;
 			task2 = 0;
+			diedAnimNo = 500;
 			quest316 ();
 		}		
 	}
@@ -4165,6 +4237,7 @@ public GameObject questBox;
 			questTxt0.text=questNo.ToString()+" / 20";
 			task1 = 0;
 			task2 = 0;
+			diedAnimNo = 500;
 			quest317 ();
 		}		
 	}
@@ -4202,6 +4275,7 @@ public GameObject questBox;
 			questTxt0.text=questNo.ToString()+" / 20";
 			task1 = 0;
 			task2 = 0;
+			diedAnimNo = 500;
 			quest318 ();
 		}		
 	}
@@ -4244,6 +4318,7 @@ public GameObject questBox;
 			questTxt0.text=questNo.ToString()+" / 20";
 			task1 = 0;
 			task2 = 0;
+			diedAnimNo = 500;
 			quest319 ();
 		}		
 	}
@@ -4299,6 +4374,7 @@ public GameObject questBox;
 			questTxt0.text=questNo.ToString()+" / 20";
 			task1 = 0;
 			task2 = 0;
+			diedAnimNo = 500;
 			quest320 ();
 		}		
 	}
@@ -4311,7 +4387,7 @@ public GameObject questBox;
 			questImg2.texture = animalTex [10];
 			questTxt2.text = "0 / 2";
 		}
-		if(diedAnimNo == 8)
+		if(diedAnimNo == 9)
 		{
 			if(task1 == 0)
 			{
@@ -4324,7 +4400,7 @@ public GameObject questBox;
 				task1++;
 			}
 		}
-		if(diedAnimNo == 7)
+		if(diedAnimNo == 10)
 		{
 			if(task2 == 0)
 			{
@@ -4345,6 +4421,7 @@ public GameObject questBox;
 			questTxt0.text=questNo.ToString()+" / 20";
 			task1 = 0;
 			task2 = 0;
+			diedAnimNo = 500;
 			quest31 ();
 		}		
 	}
@@ -4405,6 +4482,7 @@ public GameObject questBox;
 			questTxt0.text=questNo.ToString()+" / 20";
 			task1 = 0;
 			task2 = 0;
+			diedAnimNo = 500;
 			quest42 ();
 		}		
 	}
@@ -4470,6 +4548,7 @@ public GameObject questBox;
 			questTxt0.text=questNo.ToString()+" / 20";
 			task1 = 0;
 			task2 = 0;
+			diedAnimNo = 500;
 			quest43 ();
 		}		
 	}
@@ -4480,7 +4559,7 @@ public GameObject questBox;
 			questImg1.texture = animalTex [2];
 			questTxt1.text = "0 / 4";
 			questImg2.texture = animalTex [3];
-			questTxt2.text = "0 / 4";
+			questTxt2.text = "0 / 3";
 		}
 		if(diedAnimNo == 2)
 		{
@@ -4530,6 +4609,7 @@ public GameObject questBox;
 			questTxt0.text=questNo.ToString()+" / 20";
 			task1 = 0;
 			task2 = 0;
+			diedAnimNo = 500;
 			quest44 ();
 		}		
 	}
@@ -4571,7 +4651,7 @@ public GameObject questBox;
 			}
 			else
 			{
-				questTxt1.text = "5 / 6";
+				questTxt1.text = "6 / 6";
 				task1++;
 			}
 		}
@@ -4587,6 +4667,7 @@ public GameObject questBox;
 			questTxt0.text=questNo.ToString()+" / 20";
 			task1 = 0;
 			task2 = 0;
+			diedAnimNo = 500;
 			quest45 ();
 		}		
 	}
@@ -4628,40 +4709,40 @@ public GameObject questBox;
 			}
 			else
 			{
-				questTxt1.text = "5 / 6";
+				questTxt1.text = "6 / 6";
 				task1++;
 			}
 		}
 		if(diedAnimNo == 2)
 		{
-			if(task1 == 0)
+			if(task2 == 0)
 			{
 				questTxt2.text = "1 / 6";
 				task2++;
 			}
-			else if(task1==1)
+			else if(task2==1)
 			{
 				questTxt2.text = "2 / 6";
 				task2++;
 			}
-			else if(task1==2)
+			else if(task2==2)
 			{
 				questTxt2.text = "3 / 6";
 				task2++;
 			}
-			else if(task1==3)
+			else if(task2==3)
 			{
 				questTxt2.text = "4 / 6";
 				task2++;
 			}
-			else if(task1==4)
+			else if(task2==4)
 			{
 				questTxt2.text = "5 / 6";
 				task2++;
 			}
 			else
 			{
-				questTxt2.text = "5 / 6";
+				questTxt2.text = "6 / 6";
 				task2++;
 			}
 		}
@@ -4672,6 +4753,7 @@ public GameObject questBox;
 			questTxt0.text=questNo.ToString()+" / 20";
 			task1 = 0;
 			task2 = 0;
+			diedAnimNo = 500;
 			quest46 ();
 		}		
 	}
@@ -4714,6 +4796,7 @@ public GameObject questBox;
 			questTxt0.text=questNo.ToString()+" / 20";
 			task1 = 0;
 			task2 = 0;
+			diedAnimNo = 500;
 			quest47 ();
 		}		
 	}
@@ -4746,12 +4829,12 @@ public GameObject questBox;
 		}
 		if(diedAnimNo == 4)
 		{
-			if(task1 == 0)
+			if(task2 == 0)
 			{
 				questTxt2.text = "1 / 3";
 				task2++;
 			}
-			else if(task1==1)
+			else if(task2==1)
 			{
 				questTxt2.text = "2 / 3";
 				task2++;
@@ -4769,6 +4852,7 @@ public GameObject questBox;
 			questTxt0.text=questNo.ToString()+" / 20";
 			task1 = 0;
 			task2 = 0;
+			diedAnimNo = 500;
 			quest48 ();
 		}		
 	}
@@ -4804,13 +4888,14 @@ public GameObject questBox;
 			questTxt2.text = "1 / 1";
 			task2++;
 		}
-		if (task1 >= 3 && task2 >= 3) 
+		if (task1 >= 3 && task2 >= 1) 
 		{
 			PlayerPrefs.SetInt("quest_number4",9);
 			questNo=PlayerPrefs.GetInt("quest_number4");
 			questTxt0.text=questNo.ToString()+" / 20";
 			task1 = 0;
 			task2 = 0;
+			diedAnimNo = 500;
 			quest49 ();
 		}		
 	}
@@ -4860,22 +4945,22 @@ public GameObject questBox;
 			}
 			else if(task2==1)
 			{
-				questTxt2.text = "1 / 5";
+				questTxt2.text = "2 / 5";
 				task2++;
 			}
 			else if(task2==2)
 			{
-				questTxt2.text = "2 / 5";
+				questTxt2.text = "3 / 5";
 				task2++;
 			}
 			else if(task2==3)
 			{
-				questTxt2.text = "3 / 5";
+				questTxt2.text = "4 / 5";
 				task2++;
 			}
 			else if(task2==4)
 			{
-				questTxt2.text = "4 / 5";
+				questTxt2.text = "5 / 5";
 				task2++;
 			}
 			else
@@ -4891,6 +4976,7 @@ public GameObject questBox;
 			questTxt0.text=questNo.ToString()+" / 20";
 			task1 = 0;
 			task2 = 0;
+			diedAnimNo = 500;
 			quest410 ();
 		}		
 	}
@@ -4933,6 +5019,7 @@ public GameObject questBox;
 			questTxt0.text=questNo.ToString()+" / 20";
 			task1 = 0;
 			task2 = 0;
+			diedAnimNo = 500;
 			quest411 ();
 		}		
 	}
@@ -4980,6 +5067,7 @@ public GameObject questBox;
 			questTxt0.text=questNo.ToString()+" / 20";
 			task1 = 0;
 			task2 = 0;
+			diedAnimNo = 500;
 			quest412 ();
 		}		
 	}
@@ -5030,6 +5118,7 @@ public GameObject questBox;
 			questTxt0.text=questNo.ToString()+" / 20";
 			task1 = 0;
 			task2 = 0;
+			diedAnimNo = 500;
 			quest413 ();
 		}		
 	}
@@ -5085,6 +5174,7 @@ public GameObject questBox;
 			questTxt0.text=questNo.ToString()+" / 20";
 			task1 = 0;
 			task2 = 0;
+			diedAnimNo = 500;
 			quest414 ();
 		}		
 	}
@@ -5135,6 +5225,7 @@ public GameObject questBox;
 			questTxt0.text=questNo.ToString()+" / 20";
 			task1 = 0;
 			task2 = 0;
+			diedAnimNo = 500;
 			quest415 ();
 		}		
 	}
@@ -5195,6 +5286,7 @@ public GameObject questBox;
 			questTxt0.text=questNo.ToString()+" / 20";
 			task1 = 0;
 			task2 = 0;
+			diedAnimNo = 500;
 			quest416 ();
 		}		
 	}
@@ -5230,13 +5322,14 @@ public GameObject questBox;
 			questTxt2.text = "1 / 1";
 			task2++;
 		}
-		if (task1 >= 3 && task2 >= 4) 
+		if (task1 >= 3 && task2 >= 1) 
 		{
 			PlayerPrefs.SetInt("quest_number4",17);
 			questNo=PlayerPrefs.GetInt("quest_number4");
 			questTxt0.text=questNo.ToString()+" / 20";
 			task1 = 0;
 			task2 = 0;
+			diedAnimNo = 500;
 			quest417 ();
 		}		
 	}
@@ -5287,6 +5380,7 @@ public GameObject questBox;
 			questTxt0.text=questNo.ToString()+" / 20";
 			task1 = 0;
 			task2 = 0;
+			diedAnimNo = 500;
 			quest418 ();
 		}		
 	}
@@ -5337,6 +5431,7 @@ public GameObject questBox;
 			questTxt0.text=questNo.ToString()+" / 20";
 			task1 = 0;
 			task2 = 0;
+			diedAnimNo = 500;
 			quest419 ();
 		}		
 	}
@@ -5402,6 +5497,7 @@ public GameObject questBox;
 			questTxt0.text=questNo.ToString()+" / 20";
 			task1 = 0;
 			task2 = 0;
+			diedAnimNo = 500;
 			quest420 ();
 		}		
 	}
@@ -5468,6 +5564,7 @@ public GameObject questBox;
 			questTxt0.text=questNo.ToString()+" / 20";
 			task1 = 0;
 			task2 = 0;
+			diedAnimNo = 500;
 			quest41 ();
 		}		
 	}
@@ -5528,6 +5625,7 @@ public GameObject questBox;
 			questTxt0.text=questNo.ToString()+" / 20";
 			task1 = 0;
 			task2 = 0;
+			diedAnimNo = 500;
 			quest52 ();
 		}		
 	}
@@ -5593,6 +5691,7 @@ public GameObject questBox;
 			questTxt0.text=questNo.ToString()+" / 20";
 			task1 = 0;
 			task2 = 0;
+			diedAnimNo = 500;
 			quest53 ();
 		}		
 	}
@@ -5603,7 +5702,7 @@ public GameObject questBox;
 			questImg1.texture = animalTex [2];
 			questTxt1.text = "0 / 4";
 			questImg2.texture = animalTex [3];
-			questTxt2.text = "0 / 4";
+			questTxt2.text = "0 / 3";
 		}
 		if(diedAnimNo == 2)
 		{
@@ -5653,6 +5752,7 @@ public GameObject questBox;
 			questTxt0.text=questNo.ToString()+" / 20";
 			task1 = 0;
 			task2 = 0;
+			diedAnimNo = 500;
 			quest54 ();
 		}		
 	}
@@ -5694,7 +5794,7 @@ public GameObject questBox;
 			}
 			else
 			{
-				questTxt1.text = "5 / 6";
+				questTxt1.text = "6 / 6";
 				task1++;
 			}
 		}
@@ -5710,6 +5810,7 @@ public GameObject questBox;
 			questTxt0.text=questNo.ToString()+" / 20";
 			task1 = 0;
 			task2 = 0;
+			diedAnimNo = 500;
 			quest55 ();
 		}		
 	}
@@ -5751,40 +5852,40 @@ public GameObject questBox;
 			}
 			else
 			{
-				questTxt1.text = "5 / 6";
+				questTxt1.text = "6 / 6";
 				task1++;
 			}
 		}
 		if(diedAnimNo == 2)
 		{
-			if(task1 == 0)
+			if(task2 == 0)
 			{
 				questTxt2.text = "1 / 6";
 				task2++;
 			}
-			else if(task1==1)
+			else if(task2==1)
 			{
 				questTxt2.text = "2 / 6";
 				task2++;
 			}
-			else if(task1==2)
+			else if(task2==2)
 			{
 				questTxt2.text = "3 / 6";
 				task2++;
 			}
-			else if(task1==3)
+			else if(task2==3)
 			{
 				questTxt2.text = "4 / 6";
 				task2++;
 			}
-			else if(task1==4)
+			else if(task2==4)
 			{
 				questTxt2.text = "5 / 6";
 				task2++;
 			}
 			else
 			{
-				questTxt2.text = "5 / 6";
+				questTxt2.text = "6 / 6";
 				task2++;
 			}
 		}
@@ -5795,6 +5896,7 @@ public GameObject questBox;
 			questTxt0.text=questNo.ToString()+" / 20";
 			task1 = 0;
 			task2 = 0;
+			diedAnimNo = 500;
 			quest56 ();
 		}		
 	}
@@ -5837,6 +5939,7 @@ public GameObject questBox;
 			questTxt0.text=questNo.ToString()+" / 20";
 			task1 = 0;
 			task2 = 0;
+			diedAnimNo = 500;
 			quest57 ();
 		}		
 	}
@@ -5869,12 +5972,12 @@ public GameObject questBox;
 		}
 		if(diedAnimNo == 4)
 		{
-			if(task1 == 0)
+			if(task2 == 0)
 			{
 				questTxt2.text = "1 / 3";
 				task2++;
 			}
-			else if(task1==1)
+			else if(task2==1)
 			{
 				questTxt2.text = "2 / 3";
 				task2++;
@@ -5892,6 +5995,7 @@ public GameObject questBox;
 			questTxt0.text=questNo.ToString()+" / 20";
 			task1 = 0;
 			task2 = 0;
+			diedAnimNo = 500;
 			quest58 ();
 		}		
 	}
@@ -5927,13 +6031,14 @@ public GameObject questBox;
 			questTxt2.text = "1 / 1";
 			task2++;
 		}
-		if (task1 >= 3 && task2 >= 3) 
+		if (task1 >= 3 && task2 >= 1) 
 		{
 			PlayerPrefs.SetInt("quest_number5",9);
 			questNo=PlayerPrefs.GetInt("quest_number5");
 			questTxt0.text=questNo.ToString()+" / 20";
 			task1 = 0;
 			task2 = 0;
+			diedAnimNo = 500;
 			quest59 ();
 		}		
 	}
@@ -5983,22 +6088,22 @@ public GameObject questBox;
 			}
 			else if(task2==1)
 			{
-				questTxt2.text = "1 / 5";
+				questTxt2.text = "2 / 5";
 				task2++;
 			}
 			else if(task2==2)
 			{
-				questTxt2.text = "2 / 5";
+				questTxt2.text = "3 / 5";
 				task2++;
 			}
 			else if(task2==3)
 			{
-				questTxt2.text = "3 / 5";
+				questTxt2.text = "4 / 5";
 				task2++;
 			}
 			else if(task2==4)
 			{
-				questTxt2.text = "4 / 5";
+				questTxt2.text = "5 / 5";
 				task2++;
 			}
 			else
@@ -6014,6 +6119,7 @@ public GameObject questBox;
 			questTxt0.text=questNo.ToString()+" / 20";
 			task1 = 0;
 			task2 = 0;
+			diedAnimNo = 500;
 			quest510 ();
 		}		
 	}
@@ -6056,6 +6162,7 @@ public GameObject questBox;
 			questTxt0.text=questNo.ToString()+" / 20";
 			task1 = 0;
 			task2 = 0;
+			diedAnimNo = 500;
 			quest511 ();
 		}		
 	}
@@ -6103,6 +6210,7 @@ public GameObject questBox;
 			questTxt0.text=questNo.ToString()+" / 20";
 			task1 = 0;
 			task2 = 0;
+			diedAnimNo = 500;
 			quest512 ();
 		}		
 	}
@@ -6153,6 +6261,7 @@ public GameObject questBox;
 			questTxt0.text=questNo.ToString()+" / 20";
 			task1 = 0;
 			task2 = 0;
+			diedAnimNo = 500;
 			quest513 ();
 		}		
 	}
@@ -6208,6 +6317,7 @@ public GameObject questBox;
 			questTxt0.text=questNo.ToString()+" / 20";
 			task1 = 0;
 			task2 = 0;
+			diedAnimNo = 500;
 			quest514 ();
 		}		
 	}
@@ -6258,6 +6368,7 @@ public GameObject questBox;
 			questTxt0.text=questNo.ToString()+" / 20";
 			task1 = 0;
 			task2 = 0;
+			diedAnimNo = 500;
 			quest515 ();
 		}		
 	}
@@ -6318,6 +6429,7 @@ public GameObject questBox;
 			questTxt0.text=questNo.ToString()+" / 20";
 			task1 = 0;
 			task2 = 0;
+			diedAnimNo = 500;
 			quest516 ();
 		}		
 	}
@@ -6353,13 +6465,14 @@ public GameObject questBox;
 			questTxt2.text = "1 / 1";
 			task2++;
 		}
-		if (task1 >= 3 && task2 >= 4) 
+		if (task1 >= 3 && task2 >= 1) 
 		{
 			PlayerPrefs.SetInt("quest_number5",17);
 			questNo=PlayerPrefs.GetInt("quest_number5");
 			questTxt0.text=questNo.ToString()+" / 20";
 			task1 = 0;
 			task2 = 0;
+			diedAnimNo = 500;
 			quest517 ();
 		}		
 	}
@@ -6410,6 +6523,7 @@ public GameObject questBox;
 			questTxt0.text=questNo.ToString()+" / 20";
 			task1 = 0;
 			task2 = 0;
+			diedAnimNo = 500;
 			quest518 ();
 		}		
 	}
@@ -6460,6 +6574,7 @@ public GameObject questBox;
 			questTxt0.text=questNo.ToString()+" / 20";
 			task1 = 0;
 			task2 = 0;
+			diedAnimNo = 500;
 			quest519();
 		}		
 	}
@@ -6525,6 +6640,7 @@ public GameObject questBox;
 			questTxt0.text=questNo.ToString()+" / 20";
 			task1 = 0;
 			task2 = 0;
+			diedAnimNo = 500;
 			quest520 ();
 		}		
 	}
@@ -6591,6 +6707,7 @@ public GameObject questBox;
 			questTxt0.text=questNo.ToString()+" / 20";
 			task1 = 0;
 			task2 = 0;
+			diedAnimNo = 500;
 			quest51 ();
 		}		
 	}
