@@ -82,6 +82,7 @@ public class JobTests {
 		Hunt.Wait (20);
 		GameObject[] wave = Hunt.Named ("Animal").Skip (15).ToArray ();
 		Assert.Equal (new[] { 1, 1, 2, 3, 4, 5, 6, 7 }, wave.Select (Hunt.Number));
+		Assert.Equal (Enumerable.Range (0, 11), Hunt.Named ("Animal").Select (Hunt.Number).Distinct ().OrderBy (n => n));
 		Assert.Equal (15, manager.enemycount);
 	}
 
