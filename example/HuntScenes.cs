@@ -76,4 +76,13 @@ public static class HuntScenes {
 		manager.enemycount--;
 		typeof (Manager).GetMethod ("QuestManage" + chain).Invoke (manager, null);
 	}
+
+	/// <summary>
+	/// Runs the seconds given in frames of 0.1 s.
+	/// </summary>
+	public static void Wait (float seconds) {
+		for (int frame = 0; frame < Math.Round (seconds * 10); frame++) {
+			Engine.Frame (0.1f);
+		}
+	}
 }

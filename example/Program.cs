@@ -59,9 +59,7 @@ public static class Program {
 	/// </summary>
 	static void Wait (float seconds) {
 		int before = UnityEngine.Object.FindObjectsOfType<GameObject> ().Length;
-		for (int frame = 0; frame < Math.Round (seconds * 10); frame++) {
-			Engine.Frame (0.1f);
-		}
+		HuntScenes.Wait (seconds);
 		foreach (GameObject appeared in UnityEngine.Object.FindObjectsOfType<GameObject> ().Skip (before)) {
 			Blip blip = appeared.GetComponent<Blip> ();
 			Console.WriteLine ("  " + appeared.name + " " + appeared.transform.position

@@ -28,12 +28,6 @@ static class Hunt {
 		return HuntScenes.Manager ();
 	}
 
-	public static void Wait (float seconds) {
-		for (int frame = 0; frame < Math.Round (seconds * 10); frame++) {
-			Engine.Frame (0.1f);
-		}
-	}
-
 	public static GameObject[] Named (string prefix) {
 		return UnityEngine.Object.FindObjectsOfType<GameObject> ().Where (g => g.name.StartsWith (prefix)).ToArray ();
 	}

@@ -35,9 +35,9 @@ public class JobTests {
 	[Fact]
 	public void AWaveSpawnsEveryAnimalInTurnAtTheSpawnPointsWithBlipsAndCoins () {
 		Manager manager = Hunt.Start ();
-		Hunt.Wait (2.9f);
+		HuntScenes.Wait (2.9f);
 		Assert.Empty (Hunt.Named ("Animal"));
-		Hunt.Wait (30);
+		HuntScenes.Wait (30);
 		GameObject[] animals = Hunt.Named ("Animal");
 		Assert.Equal (new[] { 0, 0, 1, 1, 2, 3, 4, 5, 6, 7, 8, 9, 10, 0, 0 }, animals.Select (Hunt.Number));
 		Assert.Equal (15, manager.enemycount);
@@ -64,22 +64,22 @@ public class JobTests {
 		}
 		// The player moves: the blips follow on the next frame.
 		GameObject.FindWithTag ("Player").transform.position = new Vector3 (10, 0, 20);
-		Hunt.Wait (0.1f);
+		HuntScenes.Wait (0.1f);
 		Assert.Equal (new Vector3 (90, 30, 0), animals [0].GetComponent<wanderAnimalRunner> ().minimapBlip.transform.localPosition);
 	}
 
 	[Fact]
 	public void ANewWaveStartsOnlyBelowEightAndGoesOnWhereTheLastStopped () {
 		Manager manager = Hunt.Start ();
-		Hunt.Wait (40);
+		HuntScenes.Wait (40);
 		Assert.Equal (15, Hunt.Named ("Animal").Length);
 		while (manager.enemycount > 8) {
 			HuntScenes.Kill (manager, 500, 0);
 		}
-		Hunt.Wait (10);
+		HuntScenes.Wait (10);
 		Assert.Equal (15, Hunt.Named ("Animal").Length);
 		HuntScenes.Kill (manager, 500, 0);
-		Hunt.Wait (20);
+		HuntScenes.Wait (20);
 		GameObject[] wave = Hunt.Named ("Animal").Skip (15).ToArray ();
 		Assert.Equal (new[] { 1, 1, 2, 3, 4, 5, 6, 7 }, wave.Select (Hunt.Number));
 		Assert.Equal (Enumerable.Range (0, 11), Hunt.Named ("Animal").Select (Hunt.Number).Distinct ().OrderBy (n => n));
@@ -89,18 +89,18 @@ public class JobTests {
 	[Fact]
 	public void PauseStopsTimeAndSpawnsUntilResumeWhichShowsAnInterstitial () {
 		Manager manager = Hunt.Start ();
-		Hunt.Wait (5);
+		HuntScenes.Wait (5);
 		int spawned = Hunt.Named ("Animal").Length;
 		manager.OnPauseClick ();
 		Assert.True (manager.pause.enabled);
 		float time = Time.time;
-		Hunt.Wait (20);
+		HuntScenes.Wait (20);
 		Assert.Equal (spawned, Hunt.Named ("Animal").Length);
 		Assert.Equal (time, Time.time);
 		manager.OnPlayClick ();
 		Assert.False (manager.pause.enabled);
 		Assert.Contains ("ad: interstitial shown", Hunt.output.ToString ());
-		Hunt.Wait (5);
+		HuntScenes.Wait (5);
 		Assert.True (Hunt.Named ("Animal").Length > spawned);
 	}
 
@@ -109,7 +109,7 @@ public class JobTests {
 		Manager manager = Hunt.Start ();
 		HuntScenes.Kill (manager, 0, 0);
 		HuntScenes.Kill (manager, 2, 0);
-		Hunt.Wait (5);
+		HuntScenes.Wait (5);
 		manager.OnPauseClick ();
 		manager.OnRestartClick ();
 		Assert.Contains ("ad: interstitial shown", Hunt.output.ToString ());
