@@ -43,8 +43,7 @@ public static class Program {
 			Wait (seconds);
 		} else if (command == "kill" && words.Length == 3 && manager != null && int.TryParse (words [1], out animal) && int.TryParse (words [2], out chain) && chain >= 0 && chain <= 5) {
 			HuntScenes.Kill (manager, animal, chain);
-		} else if (words.Length == 1 && manager != null && Buttons.Contains (command)) {
-			typeof (Manager).GetMethod ("On" + char.ToUpper (command [0]) + command.Substring (1) + "Click").Invoke (manager, null);
+		} else if (words.Length == 1 && manager != null && Press (manager, command)) {
 			Engine.Frame (0);
 		} else {
 			return false;
@@ -52,7 +51,18 @@ public static class Program {
 		return true;
 	}
 
-	static readonly string[] Buttons = { "pause", "play", "restart", "home" };
+	/// <summary>
+	/// Presses the HUD button of that name; false if there is none.
+	/// </summary>
+	static bool Press (Manager manager, string button) {
+		switch (button) {
+		case "pause": manager.OnPauseClick (); return true;
+		case "play": manager.OnPlayClick (); return true;
+		case "restart": manager.OnRestartClick (); return true;
+		case "home": manager.OnHomeClick (); return true;
+		default: return false;
+		}
+	}
 
 	/// <summary>
 	/// Runs frames of 0.1 s, then prints each object that appeared meanwhile.
