@@ -84,11 +84,20 @@ public static class Program {
 			return status;
 		}
 		return status + " pause=" + Shown (manager.pause.enabled) + " enemycount=" + manager.enemycount
-			+ " player=" + Name (GameObject.FindWithTag ("Player")) + " playerblip=" + Name (manager.playerblip.texture)
+			+ " player=" + Name (GameObject.FindWithTag ("Player")) + " young=" + Young ()
+			+ " playerblip=" + Name (manager.playerblip.texture)
 			+ " quest=" + manager.questTxt0.text
 			+ " slot1=" + Name (manager.questImg1.texture) + " " + manager.questTxt1.text
 			+ " slot2=" + Name (manager.questImg2.texture) + " " + manager.questTxt2.text
 			+ " slot3=" + Shown (manager.questImg3.enabled);
+	}
+
+	/// <summary>
+	/// The young in the loaded scene, in the order they appeared, or "none".
+	/// </summary>
+	static string Young () {
+		string[] young = UnityEngine.Object.FindObjectsOfType<GameObject> ().Select (g => g.name).Where (n => n.StartsWith ("Young")).ToArray ();
+		return young.Length == 0 ? "none" : string.Join (",", young);
 	}
 
 	/// <summary>
