@@ -60,6 +60,27 @@ public static class HuntScenes {
 	}
 
 	/// <summary>
+	/// Registers the scenes, stores the PlayerPrefs given, loads "hunt" and runs the frame that
+	/// carries out the load; returns its Manager.
+	/// </summary>
+	public static Manager Start (params (string key, int value)[] prefs) {
+		Register ();
+		foreach (var pref in prefs) {
+			PlayerPrefs.SetInt (pref.key, pref.value);
+		}
+		Application.LoadLevel ("hunt");
+		Engine.Frame (0);
+		return Manager ();
+	}
+
+	/// <summary>
+	/// The loaded scene's objects whose names start with the prefix, in the order they appeared.
+	/// </summary>
+	public static GameObject[] Named (string prefix) {
+		return UnityEngine.Object.FindObjectsOfType<GameObject> ().Where (g => g.name.StartsWith (prefix)).ToArray ();
+	}
+
+	/// <summary>
 	/// The hunt scene's Manager, or null in another scene.
 	/// </summary>
 	public static Manager Manager () {

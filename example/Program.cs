@@ -11,18 +11,16 @@ public static class Program {
 	const string Usage = "usage: wait SECONDS | kill ANIMAL CHAIN(0-5) | pause | play | restart | home";
 
 	public static void Main (string[] args) {
-		HuntScenes.Register ();
-		foreach (string pair in args) {
-			string[] parts = pair.Split ('=');
-			int value;
-			if (parts.Length != 2 || !int.TryParse (parts [1], out value)) {
+		var prefs = new (string key, int value)[args.Length];
+		for (int i = 0; i < args.Length; i++) {
+			string[] parts = args [i].Split ('=');
+			if (parts.Length != 2 || !int.TryParse (parts [1], out prefs [i].value)) {
 				Console.WriteLine ("usage: dotnet run --project example -- [KEY=VALUE ...]");
 				return;
 			}
-			PlayerPrefs.SetInt (parts [0], value);
+			prefs [i].key = parts [0];
 		}
-		Application.LoadLevel ("hunt");
-		Engine.Frame (0);
+		HuntScenes.Start (prefs);
 		Console.WriteLine (Status ());
 		string line;
 		while ((line = Console.ReadLine ()) != null) {
@@ -96,8 +94,8 @@ public static class Program {
 	/// The young in the loaded scene, in the order they appeared, or "none".
 	/// </summary>
 	static string Young () {
-		string[] young = UnityEngine.Object.FindObjectsOfType<GameObject> ().Select (g => g.name).Where (n => n.StartsWith ("Young")).ToArray ();
-		return young.Length == 0 ? "none" : string.Join (",", young);
+		GameObject[] young = HuntScenes.Named ("Young");
+		return young.Length == 0 ? "none" : string.Join (",", young.Select (g => g.name));
 	}
 
 	/// <summary>

@@ -23,7 +23,7 @@ public class JobTests {
 				Assert.Contains ("ad: banner hidden", Hunt.output.ToString ());
 				young = manager.isChild;
 				string[] expected = young ? new[] { "Young" + 2 * selection + "(Clone)", "Young" + (2 * selection + 1) + "(Clone)" } : new string[0];
-				Assert.Equal (expected, Hunt.Named ("Young").Select (g => g.name));
+				Assert.Equal (expected, HuntScenes.Named ("Young").Select (g => g.name));
 			}
 			Assert.True (young);
 		}
@@ -36,9 +36,9 @@ public class JobTests {
 	public void AWaveSpawnsEveryAnimalInTurnAtTheSpawnPointsWithBlipsAndCoins () {
 		Manager manager = Hunt.Start ();
 		HuntScenes.Wait (2.9f);
-		Assert.Empty (Hunt.Named ("Animal"));
+		Assert.Empty (HuntScenes.Named ("Animal"));
 		HuntScenes.Wait (30);
-		GameObject[] animals = Hunt.Named ("Animal");
+		GameObject[] animals = HuntScenes.Named ("Animal");
 		Assert.Equal (new[] { 0, 0, 1, 1, 2, 3, 4, 5, 6, 7, 8, 9, 10, 0, 0 }, animals.Select (Hunt.Number));
 		Assert.Equal (15, manager.enemycount);
 		int[] pass = { 0, 0, 1, 1, 2, 3, 4, 5, 6, 7, 8, 9, 10, 11, 11 };
@@ -72,17 +72,17 @@ public class JobTests {
 	public void ANewWaveStartsOnlyBelowEightAndGoesOnWhereTheLastStopped () {
 		Manager manager = Hunt.Start ();
 		HuntScenes.Wait (40);
-		Assert.Equal (15, Hunt.Named ("Animal").Length);
+		Assert.Equal (15, HuntScenes.Named ("Animal").Length);
 		while (manager.enemycount > 8) {
 			HuntScenes.Kill (manager, 500, 0);
 		}
 		HuntScenes.Wait (10);
-		Assert.Equal (15, Hunt.Named ("Animal").Length);
+		Assert.Equal (15, HuntScenes.Named ("Animal").Length);
 		HuntScenes.Kill (manager, 500, 0);
 		HuntScenes.Wait (20);
-		GameObject[] wave = Hunt.Named ("Animal").Skip (15).ToArray ();
+		GameObject[] wave = HuntScenes.Named ("Animal").Skip (15).ToArray ();
 		Assert.Equal (new[] { 1, 1, 2, 3, 4, 5, 6, 7 }, wave.Select (Hunt.Number));
-		Assert.Equal (Enumerable.Range (0, 11), Hunt.Named ("Animal").Select (Hunt.Number).Distinct ().OrderBy (n => n));
+		Assert.Equal (Enumerable.Range (0, 11), HuntScenes.Named ("Animal").Select (Hunt.Number).Distinct ().OrderBy (n => n));
 		Assert.Equal (15, manager.enemycount);
 	}
 
@@ -90,18 +90,18 @@ public class JobTests {
 	public void PauseStopsTimeAndSpawnsUntilResumeWhichShowsAnInterstitial () {
 		Manager manager = Hunt.Start ();
 		HuntScenes.Wait (5);
-		int spawned = Hunt.Named ("Animal").Length;
+		int spawned = HuntScenes.Named ("Animal").Length;
 		manager.OnPauseClick ();
 		Assert.True (manager.pause.enabled);
 		float time = Time.time;
 		HuntScenes.Wait (20);
-		Assert.Equal (spawned, Hunt.Named ("Animal").Length);
+		Assert.Equal (spawned, HuntScenes.Named ("Animal").Length);
 		Assert.Equal (time, Time.time);
 		manager.OnPlayClick ();
 		Assert.False (manager.pause.enabled);
 		Assert.Contains ("ad: interstitial shown", Hunt.output.ToString ());
 		HuntScenes.Wait (5);
-		Assert.True (Hunt.Named ("Animal").Length > spawned);
+		Assert.True (HuntScenes.Named ("Animal").Length > spawned);
 	}
 
 	[Fact]
@@ -119,7 +119,7 @@ public class JobTests {
 		Assert.Equal (1, Time.timeScale);
 		Assert.Equal ("2 / 20", again.questTxt0.text);
 		Assert.Equal ("animal1", again.questImg1.texture.name);
-		Assert.Empty (Hunt.Named ("Animal"));
+		Assert.Empty (HuntScenes.Named ("Animal"));
 	}
 
 	[Fact]
